@@ -124,7 +124,7 @@ namespace Pelravel.Services.FenviTro.Client.Api.Configuration.User.Item.Item {
             requestInfo.Configure(requestConfiguration);
             // The untyped node is serialized with the JSON writer that the adapter resolves for
             // "application/json". It fails if no such writer is registered.
-            requestInfo.SetContentFromScalar<UntypedNode>(RequestAdapter, "application/json", body);
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
             return requestInfo;
         }
         /// <summary>
