@@ -649,6 +649,166 @@ namespace Pelravel.Services.TripLogService.Client
 		False,
 	}
 	
+	[global::System.CodeDom.Compiler.GeneratedCode("ZeroQL", "6.2.1.0")]
+	public enum Ordinates
+	{
+		
+		[global::ZeroQL.GraphQLName("NONE")]
+		None = 0,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL1")]
+		Spatial1,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL2")]
+		Spatial2,
+		
+		[global::ZeroQL.GraphQLName("XY")]
+		Xy,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL3")]
+		Spatial3,
+		
+		[global::ZeroQL.GraphQLName("XYZ")]
+		Xyz,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL4")]
+		Spatial4,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL5")]
+		Spatial5,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL6")]
+		Spatial6,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL7")]
+		Spatial7,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL8")]
+		Spatial8,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL9")]
+		Spatial9,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL10")]
+		Spatial10,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL11")]
+		Spatial11,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL12")]
+		Spatial12,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL13")]
+		Spatial13,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL14")]
+		Spatial14,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL15")]
+		Spatial15,
+		
+		[global::ZeroQL.GraphQLName("SPATIAL16")]
+		Spatial16,
+		
+		[global::ZeroQL.GraphQLName("ALL_SPATIAL_ORDINATES")]
+		AllSpatialOrdinates,
+		
+		[global::ZeroQL.GraphQLName("MEASURE1")]
+		Measure1,
+		
+		[global::ZeroQL.GraphQLName("XYM")]
+		Xym,
+		
+		[global::ZeroQL.GraphQLName("XYZM")]
+		Xyzm,
+		
+		[global::ZeroQL.GraphQLName("MEASURE2")]
+		Measure2,
+		
+		[global::ZeroQL.GraphQLName("MEASURE3")]
+		Measure3,
+		
+		[global::ZeroQL.GraphQLName("MEASURE4")]
+		Measure4,
+		
+		[global::ZeroQL.GraphQLName("MEASURE5")]
+		Measure5,
+		
+		[global::ZeroQL.GraphQLName("MEASURE6")]
+		Measure6,
+		
+		[global::ZeroQL.GraphQLName("MEASURE7")]
+		Measure7,
+		
+		[global::ZeroQL.GraphQLName("MEASURE8")]
+		Measure8,
+		
+		[global::ZeroQL.GraphQLName("MEASURE9")]
+		Measure9,
+		
+		[global::ZeroQL.GraphQLName("MEASURE10")]
+		Measure10,
+		
+		[global::ZeroQL.GraphQLName("MEASURE11")]
+		Measure11,
+		
+		[global::ZeroQL.GraphQLName("MEASURE12")]
+		Measure12,
+		
+		[global::ZeroQL.GraphQLName("MEASURE13")]
+		Measure13,
+		
+		[global::ZeroQL.GraphQLName("MEASURE14")]
+		Measure14,
+		
+		[global::ZeroQL.GraphQLName("MEASURE15")]
+		Measure15,
+		
+		[global::ZeroQL.GraphQLName("MEASURE16")]
+		Measure16,
+		
+		[global::ZeroQL.GraphQLName("ALL_MEASURE_ORDINATES")]
+		AllMeasureOrdinates,
+		
+		[global::ZeroQL.GraphQLName("ALL_ORDINATES")]
+		AllOrdinates,
+	}
+	
+	[global::System.CodeDom.Compiler.GeneratedCode("ZeroQL", "6.2.1.0")]
+	public interface AddAttachmentError : global::ZeroQL.IUnionType
+	{
+	}
+	
+	[global::System.CodeDom.Compiler.GeneratedCode("ZeroQL", "6.2.1.0")]
+	public interface AddExpenseError : global::ZeroQL.IUnionType
+	{
+	}
+	
+	[global::System.CodeDom.Compiler.GeneratedCode("ZeroQL", "6.2.1.0")]
+	public interface AddRelationError : global::ZeroQL.IUnionType
+	{
+	}
+	
+	[global::System.CodeDom.Compiler.GeneratedCode("ZeroQL", "6.2.1.0")]
+	public interface RemoveAttachmentError : global::ZeroQL.IUnionType
+	{
+	}
+	
+	[global::System.CodeDom.Compiler.GeneratedCode("ZeroQL", "6.2.1.0")]
+	public interface RemoveExpenseError : global::ZeroQL.IUnionType
+	{
+	}
+	
+	[global::System.CodeDom.Compiler.GeneratedCode("ZeroQL", "6.2.1.0")]
+	public interface UpdateExpenseError : global::ZeroQL.IUnionType
+	{
+	}
+	
+	[global::System.CodeDom.Compiler.GeneratedCode("ZeroQL", "6.2.1.0")]
+	public interface UpdateTripError : global::ZeroQL.IUnionType
+	{
+	}
+	
 	/// <summary>
 	/// The base for every error a mutation can return; concrete errors and the stub classes
 	/// implement it.
