@@ -24,6 +24,8 @@ public static class JsonRules
         return string.CompareOrdinal(x, y);
     }
 
+    public static IComparer<JsonNode?> Comparer { get; } = Comparer<JsonNode?>.Create(Compare);
+
     private static double Number(JsonNode node) => double.Parse(node.ToJsonString(), CultureInfo.InvariantCulture);
 
     /// <summary>

@@ -94,8 +94,8 @@ api.MapGet("/resources/query", (string? category, string[]? search, string[]? se
     {
         var field = entry.TrimStart('-');
         rows = entry.StartsWith('-')
-            ? rows.OrderByDescending(row => row[field], Comparer<JsonNode?>.Create(JsonRules.Compare))
-            : rows.OrderBy(row => row[field], Comparer<JsonNode?>.Create(JsonRules.Compare));
+            ? rows.OrderByDescending(row => row[field], JsonRules.Comparer)
+            : rows.OrderBy(row => row[field], JsonRules.Comparer);
     }
     var items = rows.Select(row => (JsonNode)new JsonObject(row
         .Where(pair => pair.Key == "id" || select is not { Length: > 0 } || select.Contains(pair.Key))
@@ -107,7 +107,7 @@ api.MapGet("/triplog", (Guid? resourceId, DateTimeOffset? startUtc, DateTimeOffs
     .Where(trip => resourceId is null || JsonRules.Compare(trip["resourceId"], resourceId.ToString()) == 0)
     .Where(trip => startUtc is null || JsonRules.Compare(trip["startedAt"], startUtc.Value.ToString("O")) >= 0)
     .Where(trip => endUtc is null || trip["endedAt"] is not null && JsonRules.Compare(trip["endedAt"], endUtc.Value.ToString("O")) <= 0)
-    .OrderBy(trip => trip["startedAt"], Comparer<JsonNode?>.Create(JsonRules.Compare))
+    .OrderBy(trip => trip["startedAt"], JsonRules.Comparer)
     .Select(TripResponse), skip ?? 0, take ?? 50)));
 api.MapGet("/triplog/{resourceId:guid}/trip-entries/{tripId:guid}", (Guid resourceId, Guid tripId) =>
     Trip(resourceId, tripId) is { } trip ? Json(TripResponse(trip)) : Results.NotFound());

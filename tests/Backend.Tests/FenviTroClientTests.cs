@@ -25,8 +25,6 @@ public class FenviTroClientTests(WebApplicationFactory<Program> factory) : IClas
         _ => value?.ToString(),
     };
 
-    private static UntypedObject Json(string key, string value) => new(new Dictionary<string, UntypedNode> { [key] = new UntypedString(value) });
-
     [Fact]
     public async Task DefaultIdentificationByPrefix()
     {
@@ -76,7 +74,7 @@ public class FenviTroClientTests(WebApplicationFactory<Program> factory) : IClas
     public async Task UserValueIsStoredReadAndDeleted()
     {
         var key = client.Api.Configuration.User["editor"]["font"];
-        await key.PostAsync(Json("family", "mono"));
+        await key.PostAsync(new UntypedObject(new Dictionary<string, UntypedNode> { ["family"] = new UntypedString("mono") }));
 
         var stored = (await key.GetAsync())!.AdditionalData["font"];
         await key.DeleteAsync();
